@@ -26,6 +26,9 @@ using Selmevex.Core.Framework.Interfaces.Documents;
 
 namespace Selmevex.Core.Component.WebService.Implementation.Connectors
 {
+  // Server alone would name the Selmevex.Core.Server namespace.
+  using Server = Selmevex.Core.Component.Automation.Implementation.Documents.Server;
+
   /// <summary>
   /// Web service back end for recipes, runs, logs and servers. Storage goes through the core
   /// document formats, and job control goes to the local daemon over IPC remoting.
