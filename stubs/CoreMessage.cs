@@ -19,11 +19,12 @@ namespace Stubs
     readonly Hashtable runningRuns = new Hashtable();
 
     /// <summary>
-    /// Serves the singleton CoreMessage on the SelmevexCoreDaemon IPC port of this process.
+    /// Serves the singleton CoreMessage on the SelmevexCoreDaemon IPC port of this process. The
+    /// channel also sends, since under Mono a second IPC channel in the same process is refused.
     /// </summary>
     public static void Host()
     {
-      ChannelServices.RegisterChannel(new IpcServerChannel("SelmevexCoreDaemon"), false);
+      ChannelServices.RegisterChannel(new IpcChannel("SelmevexCoreDaemon"), false);
       RemotingConfiguration.RegisterWellKnownServiceType(typeof(CoreMessage), "CoreMessage", WellKnownObjectMode.Singleton);
     }
 
