@@ -17,7 +17,7 @@ namespace Selmevex.Core.Framework.Implementation.Connectors
     /// <summary>
     /// Opens a new connection to the core database.
     /// </summary>
-    public DbConnection OpenConnection()
+    static DbConnection OpenConnection()
     {
       DbConnection connection = DbProviderFactories.GetFactory(ConnectionManager.ProviderName).CreateConnection();
       connection.ConnectionString = ConnectionManager.ConnectionString;
