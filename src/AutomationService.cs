@@ -35,7 +35,7 @@ namespace Selmevex.Core.Component.WebService.Implementation.Connectors
   /// </summary>
   public class AutomationService: IAutomationService
   {
-        public AutomationService( string dbConnectionString )
+    public AutomationService( string dbConnectionString )
     {
       // A null or empty string leaves the connection manager's current setting unchanged.
       if (string.IsNullOrEmpty(dbConnectionString) == false)
