@@ -340,10 +340,10 @@ namespace Selmevex.Core.Component.WebService.Implementation.Connectors
     {
       var logEntryFormat = new CoreLogEntryFormat();
       var logEntryConnector = new CoreDatabaseConnector();
-      var recipeFilter = new Hashtable();
+      var logFilter = new Hashtable();
 
-      recipeFilter.Add(FilterHashKeys.LOG_ENTRY_BY_RUN_ID, runId);
-      var logs = logEntryFormat.RetrieveDocuments(recipeFilter, logEntryConnector);
+      logFilter.Add(FilterHashKeys.LOG_ENTRY_BY_RUN_ID, runId);
+      var logs = logEntryFormat.RetrieveDocuments(logFilter, logEntryConnector);
 
       // Cast throws if the format returns anything other than LogEntry objects.
       return logs.Cast<LogEntry>().ToArray();
