@@ -42,17 +42,17 @@ namespace Selmevex.Core.Component.WebService.Implementation.Connectors
 
       if (proxy != null)
       {
-        Type inStaticType = null;
+        Type proxyType = null;
         // This switch must stay in step with GetServiceProxy, or invocation silently returns null.
         switch (inWebService)
         {
           case EWebService.AUTOMATION:
-            inStaticType = typeof (AutomationServiceInterface);
+            proxyType = typeof (AutomationServiceInterface);
             break;
         }
 
-        if (inStaticType != null)
-          return inStaticType.GetMethod(inMethodName).Invoke(proxy, inArgs);
+        if (proxyType != null)
+          return proxyType.GetMethod(inMethodName).Invoke(proxy, inArgs);
       }
 
       return null;
